@@ -268,7 +268,7 @@ namespace lorraRo
 			// 
 			this.FileNewAcquisitionItem.Name = "FileNewAcquisitionItem";
 			this.FileNewAcquisitionItem.Size = new System.Drawing.Size(152, 22);
-			this.FileNewAcquisitionItem.Text = "&Acquisiion...";
+			this.FileNewAcquisitionItem.Text = "&Acquisition...";
 			this.FileNewAcquisitionItem.Click += new System.EventHandler(this.FileNewAcquisitionItem_Click);
 			// 
 			// MainForm
