@@ -74,18 +74,26 @@ namespace lorraRo
 			WebClient wc = new WebClient();
 			try
 			{
-				Stream stream = wc.OpenRead("http://motd.example/Documents/motd.txt");
-				StreamReader sr = new StreamReader(stream);
-				String line = sr.ReadToEnd();
-				sr.Close();
-				stream.Close();
-				Console.WriteLine(line);
+				using (Stream stream = wc.OpenRead("http://motd.example/Documents/motd.txt"))
+				using (StreamReader sr = new StreamReader(stream))
+				{
+					String line = sr.ReadToEnd();
+					sr.Close();
+					stream.Close();
+					Console.WriteLine(line);
+				}
 			}
 			catch(WebException we)
 			{
-				// The failed response is appended as an object, not as its body; startup continues
-				// either way.
-				Console.WriteLine("MAINWINDOW: Web Server replied: " + we.Response);
+				// The failed response's body, if any, is appended; startup continues either way.
+				using (WebResponse response = we.Response)
+				{
+					Console.WriteLine("MAINWINDOW: Web Server replied: " + (response == null ? "" : new StreamReader(response.GetResponseStream()).ReadToEnd()));
+				}
+			}
+			finally
+			{
+				wc.Dispose();
 			}
 			
 			string versionString = Application.ProductVersion;

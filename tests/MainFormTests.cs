@@ -65,13 +65,12 @@ namespace lorraRo.Tests
 		}
 
 		[Fact]
-		public void FailedMessageOfTheDayIsReportedAndTheWindowStillOpens()
+		public void FailedMessageOfTheDayReportsTheReplyBodyAndTheWindowStillOpens()
 		{
 			using (var form = StartWith(HttpStatusCode.NotFound, "missing"))
 			{
 				Assert.True(form.Visible);
-				Assert.Contains("MAINWINDOW: Web Server replied: ", form.Controls["ConsoleBox"].Text);
-				Assert.DoesNotContain("missing", form.Controls["ConsoleBox"].Text);
+				Assert.Contains("MAINWINDOW: Web Server replied: missing", form.Controls["ConsoleBox"].Text);
 			}
 		}
 
