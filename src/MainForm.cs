@@ -54,14 +54,13 @@ namespace lorraRo
 			}
 		}
 		
-		public static System.IO.TextWriter ConsoleLog;
+		public static TextWriter ConsoleLog;
 		
 		public MainForm()
 		{
 			InitializeComponent();
 
-			FeedbackWriter sw = new FeedbackWriter(this.ConsoleBox);
-			Console.SetOut(sw);
+			Console.SetOut(new FeedbackWriter(this.ConsoleBox));
 			// Output written to the console before this line reaches the text box but not the log,
 			// and a failed log write is swallowed by the writer.
 			ConsoleLog = new StreamWriter(Application.StartupPath + "\\console.log");
@@ -96,8 +95,7 @@ namespace lorraRo
 				wc.Dispose();
 			}
 			
-			string versionString = Application.ProductVersion;
-			Version appVersion = new System.Version(versionString);
+			Version appVersion = new Version(Application.ProductVersion);
 			
 
 		}
