@@ -76,10 +76,7 @@ namespace lorraRo
 				using (Stream stream = wc.OpenRead("http://motd.example/Documents/motd.txt"))
 				using (StreamReader sr = new StreamReader(stream))
 				{
-					String line = sr.ReadToEnd();
-					sr.Close();
-					stream.Close();
-					Console.WriteLine(line);
+					Console.WriteLine(sr.ReadToEnd());
 				}
 			}
 			catch(WebException we)
